@@ -1035,6 +1035,446 @@ namespace DSS {
                     }
                 }
             }
+            
+            /// <summary>
+            ///Represents strongly named DataRow class.
+            ///</summary>
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public class PersonalVievRow : global::System.Data.DataRow {
+                private PersonalVievDataTable tablePersonalViev;
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                internal PersonalVievRow(global::System.Data.DataRowBuilder rb) : 
+                        base(rb) {
+                    this.tablePersonalViev = ((PersonalVievDataTable)(this.Table));
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public int DID {
+                    get {
+                        return ((int)(this[this.tablePersonalViev.DIDColumn]));
+                    }
+                    set {
+                        this[this.tablePersonalViev.DIDColumn] = value;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public string DF {
+                    get {
+                        try {
+                            return ((string)(this[this.tablePersonalViev.DFColumn]));
+                        }
+                        catch (global::System.InvalidCastException e) {
+                            throw new global::System.Data.StrongTypingException("Значение для столбца \'DF\' в таблице \'PersonalViev\' равно DBNull.", e);
+                        }
+                    }
+                    set {
+                        this[this.tablePersonalViev.DFColumn] = value;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public string DI {
+                    get {
+                        try {
+                            return ((string)(this[this.tablePersonalViev.DIColumn]));
+                        }
+                        catch (global::System.InvalidCastException e) {
+                            throw new global::System.Data.StrongTypingException("Значение для столбца \'DI\' в таблице \'PersonalViev\' равно DBNull.", e);
+                        }
+                    }
+                    set {
+                        this[this.tablePersonalViev.DIColumn] = value;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public string DO {
+                    get {
+                        try {
+                            return ((string)(this[this.tablePersonalViev.DOColumn]));
+                        }
+                        catch (global::System.InvalidCastException e) {
+                            throw new global::System.Data.StrongTypingException("Значение для столбца \'DO\' в таблице \'PersonalViev\' равно DBNull.", e);
+                        }
+                    }
+                    set {
+                        this[this.tablePersonalViev.DOColumn] = value;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public string DFIO {
+                    get {
+                        try {
+                            return ((string)(this[this.tablePersonalViev.DFIOColumn]));
+                        }
+                        catch (global::System.InvalidCastException e) {
+                            throw new global::System.Data.StrongTypingException("Значение для столбца \'DFIO\' в таблице \'PersonalViev\' равно DBNull.", e);
+                        }
+                    }
+                    set {
+                        this[this.tablePersonalViev.DFIOColumn] = value;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public PersonalRow PersonalRow {
+                    get {
+                        return ((PersonalRow)(this.GetParentRow(this.Table.ParentRelations["Reference62"])));
+                    }
+                    set {
+                        this.SetParentRow(value, this.Table.ParentRelations["Reference62"]);
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public bool IsDFNull() {
+                    return this.IsNull(this.tablePersonalViev.DFColumn);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public void SetDFNull() {
+                    this[this.tablePersonalViev.DFColumn] = global::System.Convert.DBNull;
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public bool IsDINull() {
+                    return this.IsNull(this.tablePersonalViev.DIColumn);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public void SetDINull() {
+                    this[this.tablePersonalViev.DIColumn] = global::System.Convert.DBNull;
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public bool IsDONull() {
+                    return this.IsNull(this.tablePersonalViev.DOColumn);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public void SetDONull() {
+                    this[this.tablePersonalViev.DOColumn] = global::System.Convert.DBNull;
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public bool IsDFIONull() {
+                    return this.IsNull(this.tablePersonalViev.DFIOColumn);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public void SetDFIONull() {
+                    this[this.tablePersonalViev.DFIOColumn] = global::System.Convert.DBNull;
+                }
+            }
+            
+            /// <summary>
+            ///Represents strongly named DataRow class.
+            ///</summary>
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public class raspisanieRow : global::System.Data.DataRow {
+                private raspisanieDataTable tableraspisanie;
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                internal raspisanieRow(global::System.Data.DataRowBuilder rb) : 
+                        base(rb) {
+                    this.tableraspisanie = ((raspisanieDataTable)(this.Table));
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public int ID {
+                    get {
+                        return ((int)(this[this.tableraspisanie.IDColumn]));
+                    }
+                    set {
+                        this[this.tableraspisanie.IDColumn] = value;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public int DID {
+                    get {
+                        try {
+                            return ((int)(this[this.tableraspisanie.DIDColumn]));
+                        }
+                        catch (global::System.InvalidCastException e) {
+                            throw new global::System.Data.StrongTypingException("Значение для столбца \'DID\' в таблице \'raspisanie\' равно DBNull.", e);
+                        }
+                    }
+                    set {
+                        this[this.tableraspisanie.DIDColumn] = value;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public int whenID {
+                    get {
+                        try {
+                            return ((int)(this[this.tableraspisanie.whenIDColumn]));
+                        }
+                        catch (global::System.InvalidCastException e) {
+                            throw new global::System.Data.StrongTypingException("Значение для столбца \'whenID\' в таблице \'raspisanie\' равно DBNull.", e);
+                        }
+                    }
+                    set {
+                        this[this.tableraspisanie.whenIDColumn] = value;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public PersonalRow PersonalRow {
+                    get {
+                        return ((PersonalRow)(this.GetParentRow(this.Table.ParentRelations["Reference17"])));
+                    }
+                    set {
+                        this.SetParentRow(value, this.Table.ParentRelations["Reference17"]);
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public PersonalVievRow PersonalVievRow {
+                    get {
+                        return ((PersonalVievRow)(this.GetParentRow(this.Table.ParentRelations["Reference171"])));
+                    }
+                    set {
+                        this.SetParentRow(value, this.Table.ParentRelations["Reference171"]);
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public whenDatesRow whenDatesRow {
+                    get {
+                        return ((whenDatesRow)(this.GetParentRow(this.Table.ParentRelations["Reference21"])));
+                    }
+                    set {
+                        this.SetParentRow(value, this.Table.ParentRelations["Reference21"]);
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public bool IsDIDNull() {
+                    return this.IsNull(this.tableraspisanie.DIDColumn);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public void SetDIDNull() {
+                    this[this.tableraspisanie.DIDColumn] = global::System.Convert.DBNull;
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public bool IswhenIDNull() {
+                    return this.IsNull(this.tableraspisanie.whenIDColumn);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public void SetwhenIDNull() {
+                    this[this.tableraspisanie.whenIDColumn] = global::System.Convert.DBNull;
+                }
+            }
+            
+            /// <summary>
+            ///Represents strongly named DataRow class.
+            ///</summary>
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public class whenDatesRow : global::System.Data.DataRow {
+                private whenDatesDataTable tablewhenDates;
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                internal whenDatesRow(global::System.Data.DataRowBuilder rb) : 
+                        base(rb) {
+                    this.tablewhenDates = ((whenDatesDataTable)(this.Table));
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public int ID {
+                    get {
+                        return ((int)(this[this.tablewhenDates.IDColumn]));
+                    }
+                    set {
+                        this[this.tablewhenDates.IDColumn] = value;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public int DID {
+                    get {
+                        try {
+                            return ((int)(this[this.tablewhenDates.DIDColumn]));
+                        }
+                        catch (global::System.InvalidCastException e) {
+                            throw new global::System.Data.StrongTypingException("Значение для столбца \'DID\' в таблице \'whenDates\' равно DBNull.", e);
+                        }
+                    }
+                    set {
+                        this[this.tablewhenDates.DIDColumn] = value;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public PersonalRow PersonalRow {
+                    get {
+                        return ((PersonalRow)(this.GetParentRow(this.Table.ParentRelations["Reference20"])));
+                    }
+                    set {
+                        this.SetParentRow(value, this.Table.ParentRelations["Reference20"]);
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public PersonalVievRow PersonalVievRow {
+                    get {
+                        return ((PersonalVievRow)(this.GetParentRow(this.Table.ParentRelations["Reference201"])));
+                    }
+                    set {
+                        this.SetParentRow(value, this.Table.ParentRelations["Reference201"]);
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public bool IsDIDNull() {
+                    return this.IsNull(this.tablewhenDates.DIDColumn);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public void SetDIDNull() {
+                    this[this.tablewhenDates.DIDColumn] = global::System.Convert.DBNull;
+                }
+            }
+            
+            /// <summary>
+            ///Represents strongly named DataRow class.
+            ///</summary>
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public class ZurnalRow : global::System.Data.DataRow {
+                private ZurnalDataTable tableZurnal;
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                internal ZurnalRow(global::System.Data.DataRowBuilder rb) : 
+                        base(rb) {
+                    this.tableZurnal = ((ZurnalDataTable)(this.Table));
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public int ID {
+                    get {
+                        return ((int)(this[this.tableZurnal.IDColumn]));
+                    }
+                    set {
+                        this[this.tableZurnal.IDColumn] = value;
+                    }
+                }
+            }
+            
+            /// <summary>
+            ///Represents strongly named DataRow class.
+            ///</summary>
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public partial class PlataRow : global::System.Data.DataRow {
+                private PlataDataTable tablePlata;
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                internal PlataRow(global::System.Data.DataRowBuilder rb) : 
+                        base(rb) {
+                    this.tablePlata = ((PlataDataTable)(this.Table));
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public int ID {
+                    get {
+                        return ((int)(this[this.tablePlata.IDColumn]));
+                    }
+                    set {
+                        this[this.tablePlata.IDColumn] = value;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public decimal Summa {
+                    get {
+                        try {
+                            return ((decimal)(this[this.tablePlata.SummaColumn]));
+                        }
+                        catch (global::System.InvalidCastException e) {
+                            throw new global::System.Data.StrongTypingException("Значение для столбца \'Summa\' в таблице \'Plata\' равно DBNull.", e);
+                        }
+                    }
+                    set {
+                        this[this.tablePlata.SummaColumn] = value;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public int PID {
+                    get {
+                        try {
+                            return ((int)(this[this.tablePlata.PIDColumn]));
+                        }
+                        catch (global::System.InvalidCastException e) {
+                            throw new global::System.Data.StrongTypingException("Значение для столбца \'PID\' в таблице \'Plata\' равно DBNull.", e);
+                        }
+                    }
+                    set {
+                        this[this.tablePlata.PIDColumn] = value;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public string DocumentN {
+                    get {
+                        try {
+                            return ((string)(this[this.tablePlata.DocumentNColumn]));
+                        }
+                        catch (global::System.InvalidCastException e) {
+                            throw new global::System.Data.StrongTypingException("Значение для столбца \'DocumentN\' в таблице \'Plata\' равно DBNull.", e);
+                        }
+                    }
+                    set {
+                        this[this.tablePlata.DocumentNColumn] = value;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.DateTime Dates {
+                    get {
+                        try {
+                            return ((global::System.DateTime)(this[this.tablePlata.DatesColumn]));
+                        }
+                        catch (global::System.InvalidCastException e) {
+                            throw new global::System.Data.StrongTypingException("Значение для столбца \'Dates\' в таблице \'Plata\' равно DBNull.", e);
+                        }
+                    }
+                    set {
+                        this[this.tablePlata.DatesColumn] = value;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public string Why {
+                    get {
+                        try {
+                            return ((string)(this[this.tablePlata.WhyColumn]));
+                        }
+                        catch (global::System.InvalidCastException e) {
+                            throw new global::System.Data.StrongTypingException("Значение для столбца \'Why\' в таблице \'Plata\' равно DBNull.", e);
+                        }
+                    }
+                    set {
+                        this[this.tablePlata.WhyColumn] = value;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public PatientsRow PatientsRow {
+                    get {
+                        return ((PatientsRow)(this.GetParentRow(this.Table.ParentRelations["Reference18"])));
+                    }
+                    set {
+                        this.SetParentRow(value, this.Table.ParentRelations["Reference18"]);
+                    }
+                }
+            }
         }
 }
 
