@@ -1041,6 +1041,7 @@ namespace DSS {
             ///</summary>
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public class PersonalVievRow : global::System.Data.DataRow {
+
                 private PersonalVievDataTable tablePersonalViev;
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1175,6 +1176,7 @@ namespace DSS {
             ///</summary>
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public class raspisanieRow : global::System.Data.DataRow {
+
                 private raspisanieDataTable tableraspisanie;
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1279,6 +1281,7 @@ namespace DSS {
             ///</summary>
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public class whenDatesRow : global::System.Data.DataRow {
+
                 private whenDatesDataTable tablewhenDates;
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1348,6 +1351,7 @@ namespace DSS {
             ///</summary>
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public class ZurnalRow : global::System.Data.DataRow {
+
                 private ZurnalDataTable tableZurnal;
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1372,6 +1376,7 @@ namespace DSS {
             ///</summary>
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public partial class PlataRow : global::System.Data.DataRow {
+
                 private PlataDataTable tablePlata;
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

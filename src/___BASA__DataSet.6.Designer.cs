@@ -1085,6 +1085,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class KartaRowChangeEvent : global::System.EventArgs {
+
             private KartaRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -1115,6 +1116,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class OblastRowChangeEvent : global::System.EventArgs {
+
             private OblastRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -1145,6 +1147,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class PatientsRowChangeEvent : global::System.EventArgs {
+
             private PatientsRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -1175,6 +1178,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class PatientsProfessiaRowChangeEvent : global::System.EventArgs {
+
             private PatientsProfessiaRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -1205,6 +1209,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class PersonalRowChangeEvent : global::System.EventArgs {
+
             private PersonalRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -1235,6 +1240,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class PersonalProfessiaRowChangeEvent : global::System.EventArgs {
+
             private PersonalProfessiaRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -1265,6 +1271,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class SexRowChangeEvent : global::System.EventArgs {
+
             private SexRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -1295,6 +1302,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class UlizaRowChangeEvent : global::System.EventArgs {
+
             private UlizaRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -1325,6 +1333,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class PatientsRabotaRowChangeEvent : global::System.EventArgs {
+
             private PatientsRabotaRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -1355,6 +1364,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class TreatDSRowChangeEvent : global::System.EventArgs {
+
             private TreatDSRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -1385,6 +1395,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class TreatTreatRowChangeEvent : global::System.EventArgs {
+
             private TreatTreatRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -1415,6 +1426,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class DiagnosisRowChangeEvent : global::System.EventArgs {
+
             private DiagnosisRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -1445,6 +1457,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class TreatRowChangeEvent : global::System.EventArgs {
+
             private TreatRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -1475,6 +1488,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class ZalobyRowChangeEvent : global::System.EventArgs {
+
             private ZalobyRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -1505,6 +1519,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class PosesenieRowChangeEvent : global::System.EventArgs {
+
             private PosesenieRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -1535,6 +1550,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class PersonalVievRowChangeEvent : global::System.EventArgs {
+
             private PersonalVievRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -1565,6 +1581,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class raspisanieRowChangeEvent : global::System.EventArgs {
+
             private raspisanieRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -1595,6 +1612,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class whenDatesRowChangeEvent : global::System.EventArgs {
+
             private whenDatesRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -1625,6 +1643,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class ZurnalRowChangeEvent : global::System.EventArgs {
+
             private ZurnalRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -1655,6 +1674,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class PlataRowChangeEvent : global::System.EventArgs {
+
             private PlataRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -1685,6 +1705,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class DolgRowChangeEvent : global::System.EventArgs {
+
             private DolgRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -1715,6 +1736,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class PredoplataRowChangeEvent : global::System.EventArgs {
+
             private PredoplataRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -1745,6 +1767,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class KartyRowChangeEvent : global::System.EventArgs {
+
             private KartyRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -1775,6 +1798,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class AnamnezRowChangeEvent : global::System.EventArgs {
+
             private AnamnezRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -1805,6 +1829,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class DolgViewRowChangeEvent : global::System.EventArgs {
+
             private DolgViewRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -1835,6 +1860,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class PredoplataViewRowChangeEvent : global::System.EventArgs {
+
             private PredoplataViewRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -1865,6 +1891,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class PlataMoovRowChangeEvent : global::System.EventArgs {
+
             private PlataMoovRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -1895,6 +1922,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class KadryRowChangeEvent : global::System.EventArgs {
+
             private KadryRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -1925,6 +1953,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class ObektRowChangeEvent : global::System.EventArgs {
+
             private ObektRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -1955,6 +1984,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class PosesenieViewRowChangeEvent : global::System.EventArgs {
+
             private PosesenieViewRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -1985,6 +2015,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class StatDiagnosisRowChangeEvent : global::System.EventArgs {
+
             private StatDiagnosisRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -2015,6 +2046,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class StatTreatRowChangeEvent : global::System.EventArgs {
+
             private StatTreatRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
@@ -2045,6 +2077,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class setupDatesRowChangeEvent : global::System.EventArgs {
+
             private setupDatesRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;

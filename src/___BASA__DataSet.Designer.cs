@@ -918,6 +918,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class GorodDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnGorodID;
 
             private global::System.Data.DataColumn columnGorod;
@@ -1055,6 +1056,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class KartaDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnKartaID;
 
             private global::System.Data.DataColumn columnPatientID;
@@ -1192,6 +1194,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class OblastDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnOblastID;
 
             private global::System.Data.DataColumn columnOblast;
@@ -1317,6 +1320,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class PatientsDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnGorod;
 
             private global::System.Data.DataColumn columnUliza;
@@ -1672,6 +1676,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class PatientsProfessiaDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnProfessiaID;
 
             private global::System.Data.DataColumn columnProfessia;
@@ -1797,6 +1802,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class PersonalDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnDID;
 
             private global::System.Data.DataColumn columnDF;
@@ -2152,6 +2158,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class PersonalProfessiaDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnPersProfessiaID;
 
             private global::System.Data.DataColumn columnPersProfessia;
@@ -2277,6 +2284,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class SexDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnID;
 
             private global::System.Data.DataColumn columnSex;
@@ -2402,6 +2410,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class UlizaDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnUlizaID;
 
             private global::System.Data.DataColumn columnUliza;
@@ -2527,6 +2536,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class PatientsRabotaDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnID;
 
             private global::System.Data.DataColumn columnRabota;
@@ -2652,6 +2662,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class TreatDSDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnPosesenie;
 
             private global::System.Data.DataColumn columnID;
@@ -2825,6 +2836,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class TreatTreatDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnID;
 
             private global::System.Data.DataColumn columnPosesenie;
@@ -3048,6 +3060,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class DiagnosisDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnID;
 
             private global::System.Data.DataColumn columnParID;
@@ -3209,6 +3222,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class TreatDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnID;
 
             private global::System.Data.DataColumn columnParID;
@@ -3382,6 +3396,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ZalobyDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnID;
 
             private global::System.Data.DataColumn columnParID;
@@ -3543,6 +3558,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class PosesenieDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnID;
 
             private global::System.Data.DataColumn columnPersonal;
@@ -3776,6 +3792,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class PersonalVievDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnDID;
 
             private global::System.Data.DataColumn columnDF;
@@ -3947,6 +3964,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class raspisanieDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnID;
 
             private global::System.Data.DataColumn columnDID;
@@ -4084,6 +4102,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class whenDatesDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnID;
 
             private global::System.Data.DataColumn columnDID;
@@ -4209,6 +4228,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ZurnalDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnID;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4322,6 +4342,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class PlataDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnID;
 
             private global::System.Data.DataColumn columnSumma;
@@ -4495,6 +4516,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class DolgDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnID;
 
             private global::System.Data.DataColumn columnposesenie;
@@ -4632,6 +4654,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class PredoplataDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnID;
 
             private global::System.Data.DataColumn columnPredoplata;
@@ -4781,6 +4804,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class KartyDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnPID;
 
             private global::System.Data.DataColumn columnPF;
@@ -4992,6 +5016,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class AnamnezDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnID;
 
             private global::System.Data.DataColumn columnParID;
@@ -5153,6 +5178,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class DolgViewDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnID;
 
             private global::System.Data.DataColumn columnposesenie;
@@ -5318,6 +5344,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class PredoplataViewDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnID;
 
             private global::System.Data.DataColumn columnPredoplata;
@@ -5471,6 +5498,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class PlataMoovDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnDates;
 
             private global::System.Data.DataColumn columnPFIO;
@@ -5648,6 +5676,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class KadryDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnID;
 
             private global::System.Data.DataColumn columnDID;
@@ -5785,6 +5814,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ObektDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnID;
 
             private global::System.Data.DataColumn columnParID;
@@ -5946,6 +5976,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class PosesenieViewDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnДата;
 
             private global::System.Data.DataColumn columnДоктор;
@@ -6135,6 +6166,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class StatDiagnosisDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnDS;
 
             private global::System.Data.DataColumn columnMany;
@@ -6288,6 +6320,7 @@ namespace DSS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class StatTreatDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnMany;
 
             private global::System.Data.DataColumn columnSuma;
@@ -6418,6 +6451,7 @@ namespace DSS {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class setupDatesDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
             private global::System.Data.DataColumn columnID;
 
             private global::System.Data.DataColumn columndataZap;
