@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
+using System.Xml.Schema;
 using System.Xml.Serialization;
 using DSS;
 using Xunit;
@@ -77,6 +79,16 @@ namespace DSS.Tests {
             Assert.Equal("Koval Oleh Ivanovych", Assert.Single(patient.GetPosesenieRows()).PersonalVievRow.DFIO);
             Assert.Null(copy.Zurnal);
             Assert.NotNull(copy.setupDates);
+        }
+
+        [Fact]
+        public void TableSchemaAddsTheDataSetSchemaOnce() {
+            XmlSchemaSet schemas = new XmlSchemaSet();
+            ___BASA__DataSet.setupDatesDataTable.GetTypedTableSchema(schemas);
+            XmlSchemaComplexType type = ___BASA__DataSet.setupDatesDataTable.GetTypedTableSchema(schemas);
+            XmlSchema schema = Assert.Single(schemas.Schemas("http://tempuri.org/___BASA__DataSet.xsd").Cast<XmlSchema>());
+            Assert.Contains(schema.Items.OfType<XmlSchemaElement>(), e => e.Name == "___BASA__DataSet");
+            Assert.Equal("setupDatesDataTable", type.Attributes.OfType<XmlSchemaAttribute>().Single(a => a.Name == "tableTypeName").FixedValue);
         }
 
         [Fact]
