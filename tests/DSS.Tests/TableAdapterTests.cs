@@ -104,6 +104,26 @@ namespace DSS.Tests {
         }
 
         [Fact]
+        public void KartySavesIntoPatientsAndZurnalAddsBareRows() {
+            TableAdapterManager manager = new TableAdapterManager();
+            manager.KartyTableAdapter = new KartyTableAdapter();
+            manager.ZurnalTableAdapter = new ZurnalTableAdapter();
+            ___BASA__DataSet ds = new ___BASA__DataSet();
+            ds.Karty.Rows.Add(null, "Ivanova", "Anna");
+            ds.Zurnal.Rows.Add(ds.Zurnal.NewRow());
+            Assert.Equal(2, manager.UpdateAll(ds));
+
+            ___BASA__DataSet read = new ___BASA__DataSet();
+            new PatientsTableAdapter().Fill(read.Patients);
+            Assert.Equal("Anna", ((___BASA__DataSet.PatientsRow)read.Patients.Rows[0]).PI);
+            manager.ZurnalTableAdapter.Fill(read.Zurnal);
+            Assert.True(((___BASA__DataSet.ZurnalRow)read.Zurnal.Rows[0]).ID > 0);
+            read.Zurnal.Rows[0].Delete();
+            Assert.Equal(1, manager.UpdateAll(read));
+            Assert.Equal(0, manager.ZurnalTableAdapter.Fill(read.Zurnal));
+        }
+
+        [Fact]
         public void UpdateAllRefusesNothingToDoNullAndNoAdapter() {
             Assert.Equal(0, Manager().UpdateAll(new ___BASA__DataSet()));
             Assert.Throws<ArgumentNullException>(() => Manager().UpdateAll(null));
