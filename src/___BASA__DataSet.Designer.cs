@@ -737,6 +737,13 @@ namespace DSS {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            ___BASA__DataSet cln = ((___BASA__DataSet)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool ShouldSerializeGorod() {
             return false;
         }
@@ -1009,6 +1016,13 @@ namespace DSS {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                GorodDataTable cln = ((GorodDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new GorodRow(builder);
             }
@@ -1147,6 +1161,13 @@ namespace DSS {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                KartaDataTable cln = ((KartaDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new KartaRow(builder);
             }
@@ -1270,6 +1291,13 @@ namespace DSS {
                 this.columnOblastID.AllowDBNull = false;
                 this.columnOblastID.ReadOnly = true;
                 this.columnOblastID.Unique = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                OblastDataTable cln = ((OblastDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1629,6 +1657,13 @@ namespace DSS {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                PatientsDataTable cln = ((PatientsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new PatientsRow(builder);
             }
@@ -1752,6 +1787,13 @@ namespace DSS {
                 this.columnProfessiaID.AllowDBNull = false;
                 this.columnProfessiaID.ReadOnly = true;
                 this.columnProfessiaID.Unique = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                PatientsProfessiaDataTable cln = ((PatientsProfessiaDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2111,6 +2153,13 @@ namespace DSS {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                PersonalDataTable cln = ((PersonalDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new PersonalRow(builder);
             }
@@ -2234,6 +2283,13 @@ namespace DSS {
                 this.columnPersProfessiaID.AllowDBNull = false;
                 this.columnPersProfessiaID.ReadOnly = true;
                 this.columnPersProfessiaID.Unique = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                PersonalProfessiaDataTable cln = ((PersonalProfessiaDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2363,6 +2419,13 @@ namespace DSS {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SexDataTable cln = ((SexDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SexRow(builder);
             }
@@ -2489,6 +2552,13 @@ namespace DSS {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                UlizaDataTable cln = ((UlizaDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new UlizaRow(builder);
             }
@@ -2612,6 +2682,13 @@ namespace DSS {
                 this.columnID.AllowDBNull = false;
                 this.columnID.ReadOnly = true;
                 this.columnID.Unique = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                PatientsRabotaDataTable cln = ((PatientsRabotaDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2786,6 +2863,13 @@ namespace DSS {
                 this.columnID.AllowDBNull = false;
                 this.columnID.ReadOnly = true;
                 this.columnID.Unique = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                TreatDSDataTable cln = ((TreatDSDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3013,6 +3097,13 @@ namespace DSS {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                TreatTreatDataTable cln = ((TreatTreatDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new TreatTreatRow(builder);
             }
@@ -3172,6 +3263,13 @@ namespace DSS {
                 this.columnID.AllowDBNull = false;
                 this.columnID.ReadOnly = true;
                 this.columnID.Unique = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                DiagnosisDataTable cln = ((DiagnosisDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3349,6 +3447,13 @@ namespace DSS {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                TreatDataTable cln = ((TreatDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new TreatRow(builder);
             }
@@ -3508,6 +3613,13 @@ namespace DSS {
                 this.columnID.AllowDBNull = false;
                 this.columnID.ReadOnly = true;
                 this.columnID.Unique = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                ZalobyDataTable cln = ((ZalobyDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3745,6 +3857,13 @@ namespace DSS {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                PosesenieDataTable cln = ((PosesenieDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new PosesenieRow(builder);
             }
@@ -3917,6 +4036,13 @@ namespace DSS {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                PersonalVievDataTable cln = ((PersonalVievDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new PersonalVievRow(builder);
             }
@@ -4055,6 +4181,13 @@ namespace DSS {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                raspisanieDataTable cln = ((raspisanieDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new raspisanieRow(builder);
             }
@@ -4181,6 +4314,13 @@ namespace DSS {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                whenDatesDataTable cln = ((whenDatesDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new whenDatesRow(builder);
             }
@@ -4292,6 +4432,13 @@ namespace DSS {
                 this.columnID.AllowDBNull = false;
                 this.columnID.ReadOnly = true;
                 this.columnID.Unique = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                ZurnalDataTable cln = ((ZurnalDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4469,6 +4616,13 @@ namespace DSS {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                PlataDataTable cln = ((PlataDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new PlataRow(builder);
             }
@@ -4604,6 +4758,13 @@ namespace DSS {
                 this.columnID.AllowDBNull = false;
                 this.columnID.ReadOnly = true;
                 this.columnID.Unique = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                DolgDataTable cln = ((DolgDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4754,6 +4915,13 @@ namespace DSS {
                 this.columnID.AllowDBNull = false;
                 this.columnID.ReadOnly = true;
                 this.columnID.Unique = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                PredoplataDataTable cln = ((PredoplataDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4969,6 +5137,13 @@ namespace DSS {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                KartyDataTable cln = ((KartyDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new KartyRow(builder);
             }
@@ -5128,6 +5303,13 @@ namespace DSS {
                 this.columnID.AllowDBNull = false;
                 this.columnID.ReadOnly = true;
                 this.columnID.Unique = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                AnamnezDataTable cln = ((AnamnezDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5297,6 +5479,13 @@ namespace DSS {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                DolgViewDataTable cln = ((DolgViewDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new DolgViewRow(builder);
             }
@@ -5448,6 +5637,13 @@ namespace DSS {
                 base.Columns.Add(this.columnPFIO);
                 this.columnPID = new global::System.Data.DataColumn("PID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPID);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                PredoplataViewDataTable cln = ((PredoplataViewDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5629,6 +5825,13 @@ namespace DSS {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                PlataMoovDataTable cln = ((PlataMoovDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new PlataMoovRow(builder);
             }
@@ -5764,6 +5967,13 @@ namespace DSS {
                 this.columnID.AllowDBNull = false;
                 this.columnID.ReadOnly = true;
                 this.columnID.Unique = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                KadryDataTable cln = ((KadryDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5926,6 +6136,13 @@ namespace DSS {
                 this.columnID.AllowDBNull = false;
                 this.columnID.ReadOnly = true;
                 this.columnID.Unique = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                ObektDataTable cln = ((ObektDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6119,6 +6336,13 @@ namespace DSS {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                PosesenieViewDataTable cln = ((PosesenieViewDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new PosesenieViewRow(builder);
             }
@@ -6273,6 +6497,13 @@ namespace DSS {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                StatDiagnosisDataTable cln = ((StatDiagnosisDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new StatDiagnosisRow(builder);
             }
@@ -6400,6 +6631,13 @@ namespace DSS {
                 base.Columns.Add(this.columnSuma);
                 this.columnTR = new global::System.Data.DataColumn("TR", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTR);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                StatTreatDataTable cln = ((StatTreatDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6539,6 +6777,13 @@ namespace DSS {
                 this.columnID.AllowDBNull = false;
                 this.columnID.ReadOnly = true;
                 this.columnID.Unique = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                setupDatesDataTable cln = ((setupDatesDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

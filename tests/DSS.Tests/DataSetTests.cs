@@ -49,6 +49,7 @@ namespace DSS.Tests {
             Assert.Equal(150m, visit.Summa);
             Assert.Equal("Koval Oleh Ivanovych", visit.PersonalVievRow.DFIO);
             Assert.Equal(37.5m, ((___BASA__DataSet.TreatTreatRow)ds.TreatTreat.Rows[0]).Summa);
+            Assert.Equal("Ivanova Anna Petrovna", ((___BASA__DataSet.PatientsRow)ds.Patients.Copy().Rows[0]).PFIO);
         }
 
         [Fact]

@@ -104,6 +104,17 @@ namespace DSS.Tests {
         }
 
         [Fact]
+        public void UpdateAllSavesTheChangesOfACopy() {
+            TableAdapterManager manager = Manager();
+            ___BASA__DataSet ds = new ___BASA__DataSet();
+            ds.Gorod.Rows.Add(null, "Kyiv", 1);
+            ___BASA__DataSet changes = (___BASA__DataSet)ds.GetChanges();
+            Assert.Equal("Kyiv", ((___BASA__DataSet.GorodRow)changes.Gorod.Rows[0]).Gorod);
+            Assert.Equal(1, manager.UpdateAll(changes));
+            Assert.Equal(1, manager.GorodTableAdapter.Fill(ds.Gorod));
+        }
+
+        [Fact]
         public void KartySavesIntoPatientsAndZurnalAddsBareRows() {
             TableAdapterManager manager = new TableAdapterManager();
             manager.KartyTableAdapter = new KartyTableAdapter();
